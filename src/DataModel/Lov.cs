@@ -20,7 +20,10 @@ public enum ApografiExcelType
     LatestOrgVersionXorisErgazomenous = 2,
 
     [Description("Excel με θέσεις και εργαζομένους από την τελευταία επικαιροποιημένη έκδοση οργανογράμματος")]
-    LatestOrgVersionWithErgazomenous = 3
+    LatestOrgVersionWithErgazomenous = 3,
+
+    [Description("Excel γονέων μονάδων για το γραφείο κατανομής διαθεσιμότητας")]
+    GoneisGrafeiouKatanomiDiathesimotitas = 4
 }
 
 public enum DropdownOption
@@ -184,5 +187,6 @@ public enum TyposAnaplirosis
 public enum TyposThesis
 {
     [Description("Οργανική")] Organiki = 1,
-    [Description("Προσωποπαγής/Προσωρινή")] Prosopopagis = 2
+    [Description("Προσωποπαγής/Προσωρινή")] Prosopopagis = 2,
+    [Description("Κενή εισαγωγής μονάδας")] KeniEisagisMonadsas = 3
 }

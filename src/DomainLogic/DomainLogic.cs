@@ -52,3 +52,7 @@ public interface IProsopo : ITaxablePerson, IPersonBase, IHasAfm
     DateTime? ImerominiaGennisis { get; set; }
     Fylo? Fylo { get; set; }
 }
+
+public interface IErgazomenosDto : IProsopo, IStoicheiaEpikoinonias
+{
+}

@@ -1,0 +1,8 @@
+namespace FenraRo.AnthropinoDynamiko.DataModel;
+
+/// <summary>
+/// Kind of a notification.
+/// </summary>
+public enum NotificationType
+{
+}
