@@ -99,13 +99,13 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp
 
 		/// <summary>
 		/// Only the root's direct children of this organogramma are starting points;
-		/// getFromYpagomenes is ignored and subunits are always included.
+		/// getFromYpagomenes decides whether their subunits are included.
 		/// </summary>
 		public static List<ErgazomenosMeThesiBaseDto> GetAllErgazomenousInOrganogrammaTree(
 			NTree<MonadaMeErgazomenousDto> tree, int organogrammaId, bool getFromYpagomenes)
 		{
 			return GetAllErgazomenousFromMonades(tree.Children.Where(m => m.NodeData.OrganogrammaId == organogrammaId),
-			                                     true);
+			                                     getFromYpagomenes);
 		}
 
 		/// <summary>

@@ -20,6 +20,8 @@ public class DeclensionTests
 		                 "Γιώργος", "Γιώργου", "Γιώργο");
 		AssertDeclension(NameDeclensionEngine.GetDeclension("Μαρία", Fylo.Thily, NameType.FirstName),
 		                 "Μαρία", "Μαρίας", "Μαρία");
+		AssertDeclension(NameDeclensionEngine.GetDeclension("Ντορέ", Fylo.Thily, NameType.FirstName),
+		                 "Ντορέ", "Ντορές", "Ντορέ");
 		AssertDeclension(NameDeclensionEngine.GetDeclension("Παπαδόπουλος", Fylo.Arren, NameType.LastName),
 		                 "Παπαδόπουλος", "Παπαδόπουλου", "Παπαδόπουλο");
 		// Feminine last names have no endings, so they stay as they are.

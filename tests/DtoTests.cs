@@ -128,6 +128,7 @@ public class DtoTests
 	public void SearchFilters()
 	{
 		Assert.True(new OrganogrammaFiltersDto { Eponimo = " " }.IsEmpty);
+		Assert.True(new OrganogrammaFiltersDto { Onoma = " " }.IsEmpty);
 		Assert.False(new OrganogrammaFiltersDto { Onoma = "Νίκος" }.IsEmpty);
 		Assert.False(new OrganogrammaFiltersDto { Apo = DateTime.Today }.IsEmpty);
 
@@ -175,9 +176,10 @@ public class DtoTests
 	[Fact]
 	public void UnitWithParentCopiesUnit()
 	{
-		var monada = new MonadaDto { Id = 4, Titlos = "Τμήμα", Kodikos = "A1", OrganogrammaId = 2, Email = "t@d.gr", SeiraEmfanisis = 3 };
+		var monada = new MonadaDto { Id = 4, Titlos = "Τμήμα", Kodikos = "A1", OrganogrammaId = 2, Email = "t@d.gr", SeiraEmfanisis = 3, RootPath = "1.4" };
 		var copy = new MonadaMeGoneaDto(monada);
 		Assert.Equal((4, "Τμήμα", "A1", 2, "t@d.gr", 3u), (copy.Id, copy.Titlos, copy.Kodikos, copy.OrganogrammaId, copy.Email, copy.SeiraEmfanisis));
+		Assert.Equal("1.4", copy.RootPath);
 		Assert.Same(monada.Theseis, copy.Theseis);
 		Assert.Null(copy.GoneasId);
 	}

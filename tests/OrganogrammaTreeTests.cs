@@ -77,6 +77,7 @@ public class OrganogrammaTreeTests
 		Assert.Equal(new[] { 10, 11, 12 }, Ids(ergazomenoi));
 
 		Assert.Equal(new[] { 10, 11 }, Ids(OrganogrammaExtensions.GetAllErgazomenousInOrganogrammaTree(root, 1, true)));
+		Assert.Equal(new[] { 10 }, Ids(OrganogrammaExtensions.GetAllErgazomenousInOrganogrammaTree(root, 1, false)));
 	}
 
 	[Fact]

@@ -118,6 +118,7 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
             Episimi = monadaDto.Episimi;
             EidosMonadasId = monadaDto.EidosMonadasId;
             OrganogrammaId = monadaDto.OrganogrammaId;
+            RootPath = monadaDto.RootPath;
             SchesiMonadasId = monadaDto.SchesiMonadasId;
             SeiraEmfanisis = monadaDto.SeiraEmfanisis;
             Energi = monadaDto.Energi;

@@ -28,8 +28,7 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
         public string Onoma { get; set; }
 
         /// <summary>
-        /// True only when no filter is set; Onoma counts whitespace as a value while Eponimo does
-        /// not.
+        /// True only when no filter is set; blank Eponimo or Onoma counts as no filter.
         /// </summary>
         public bool IsEmpty => !OrganogrammaIds.Any() &&
                                Apo == null &&
@@ -39,7 +38,7 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
                                !TheseisIds.Any() &&
                                !ErgazomenoiIds.Any() &&
                                string.IsNullOrWhiteSpace(Eponimo) &&
-                               string.IsNullOrEmpty(Onoma) &&
+                               string.IsNullOrWhiteSpace(Onoma) &&
                                !PragmatikaEpilegmenesMonades.Any();
     }
     /// <summary>

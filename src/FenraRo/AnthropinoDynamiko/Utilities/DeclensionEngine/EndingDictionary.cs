@@ -111,8 +111,7 @@ internal static class EndingDictionary
         _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "ώ", "ώς", "ώ"));
         _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "ός", "ού", "ό"));
         _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "ού", "ούς", "ού"));
-        // The accusative here is unaccented "ε", unlike the accented nominative and genitive.
-        _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "έ", "ές", "ε"));
+        _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "έ", "ές", "έ"));
         _firstNameEndings.Add(new NameEnding(Fylo.Thily, NameType.FirstName, "ούς", "ού", "ού"));
     }
 }
