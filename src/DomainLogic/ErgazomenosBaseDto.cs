@@ -32,18 +32,20 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
 
 
 		/// <summary>
-		/// Equality compares Id only, so two unsaved records with Id 0 are equal even when their
-		/// Afm differs.
+		/// Equality compares Id; unsaved records (Id 0) fall back to Afm, then to the name and birth
+		/// date key, as the hash does.
 		/// </summary>
 		public override bool Equals(object? obj)
 		{
 			return obj is ErgazomenosBaseDto dto &&
-				dto.Id == this.Id;
+				dto.Id == this.Id &&
+				(this.Id > 0 || (string.IsNullOrWhiteSpace(Afm)
+					? string.IsNullOrWhiteSpace(dto.Afm) && $"{Eponimo}_{Onoma}_{OnomaPatros}_{ImerominiaGennisis:dd/MM/yyyy}" == $"{dto.Eponimo}_{dto.Onoma}_{dto.OnomaPatros}_{dto.ImerominiaGennisis:dd/MM/yyyy}"
+					: Afm == dto.Afm));
 		}
 
 		/// <summary>
-		/// Hash falls back from Id to Afm to a name and birth date key; objects equal by Id 0 can
-		/// still hash differently, so hashed sets may keep both.
+		/// Hash falls back from Id to Afm to a name and birth date key, matching Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{

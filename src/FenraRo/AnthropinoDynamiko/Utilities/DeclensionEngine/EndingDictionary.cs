@@ -10,18 +10,23 @@ internal static class EndingDictionary
 {
     private static List<NameEnding>? _lastNameEndings;
     private static List<NameEnding>? _firstNameEndings;
+    private static readonly object _initLock = new();
 
     public static List<NameEnding> LastNameEndings
     {
         get
         {
-            // A null or empty list triggers a full rebuild.
-            if (_lastNameEndings == null || _lastNameEndings.Count == 0)
+            // A null or empty list triggers a full rebuild; the lock keeps concurrent first reads
+            // from seeing a list half filled.
+            lock (_initLock)
             {
-                InitLastNameEndings();
-            }
+                if (_lastNameEndings == null || _lastNameEndings.Count == 0)
+                {
+                    InitLastNameEndings();
+                }
 
-            return _lastNameEndings;
+                return _lastNameEndings;
+            }
         }
     }
 
@@ -29,12 +34,15 @@ internal static class EndingDictionary
     {
         get
         {
-            if (_firstNameEndings == null || _firstNameEndings.Count == 0)
+            lock (_initLock)
             {
-                InitFirstNameEndings();
-            }
+                if (_firstNameEndings == null || _firstNameEndings.Count == 0)
+                {
+                    InitFirstNameEndings();
+                }
 
-            return _firstNameEndings;
+                return _firstNameEndings;
+            }
         }
     }
 

@@ -10,22 +10,26 @@ namespace FenraRo.AnthropinoDynamiko.Utilities.DeclensionEngine;
 public static class NameDeclensionEngine
 {
     private static List<NameEnding>? _endings;
+    private static readonly object _endingsLock = new();
     public static List<NameEnding>? NameEndings
     {
         get
         {
             // An empty list is rebuilt as well as a null one, so a cleared list refills on next
-            // read.
-            if (_endings == null || _endings.Count == 0)
+            // read. The lock keeps concurrent first reads from seeing a list half filled.
+            lock (_endingsLock)
             {
-                _endings = new List<NameEnding>();
-                // First-name endings come before last-name ones, but matching filters by name
-                // type, so this order only affects iteration cost.
-                _endings.AddRange(EndingDictionary.FirstNameEndings);
-                _endings.AddRange(EndingDictionary.LastNameEndings);
-            }
+                if (_endings == null || _endings.Count == 0)
+                {
+                    _endings = new List<NameEnding>();
+                    // First-name endings come before last-name ones, but matching filters by name
+                    // type, so this order only affects iteration cost.
+                    _endings.AddRange(EndingDictionary.FirstNameEndings);
+                    _endings.AddRange(EndingDictionary.LastNameEndings);
+                }
 
-            return _endings;
+                return _endings;
+            }
         }
     }
 
@@ -39,6 +43,8 @@ public static class NameDeclensionEngine
             return new NameDeclension();
         }
 
+        // Surrounding spaces are dropped so the stem cut lines up with the trimmed match.
+        input = input.Trim();
         // No match still yields a result: all three forms repeat the input unchanged.
         var matchedNameEnding = MatchEnding(input, fylo, nameType);
         return ApplyEnding(input, matchedNameEnding, getProperCased);
