@@ -93,10 +93,7 @@ public static class NameDeclensionEngine
 
         // A trailing medial σ is rewritten to final ς so the stem cut below lines up with the ς in
         // the ending.
-        if (input.Last() == 'σ')
-        {
-            input = input[..^1] + "ς";
-        }
+        input = StringExtensions.ReplaceLastGreekSigma(input);
 
         if (match != null)
         {
