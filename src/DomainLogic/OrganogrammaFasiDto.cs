@@ -28,6 +28,6 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
         /// Πρέπει να αφαιρεθεί ημέρα αν χρησιμοποιείται σε αναζήτηση
         /// </summary>
         [Obsolete("Use Eos property", true)]
-        public DateTime? EosKai { get => Eos == null ? (DateTime?)null : Eos.Value.AddDays(-1); set => Eos = value == null ? (DateTime?)null : value.Value.AddDays(1); }
+        public DateTime? EosKai { get => Eos == null ? null : Eos.Value.AddDays(-1); set => Eos = value == null ? null : value.Value.AddDays(1); }
     }
 }
