@@ -54,8 +54,8 @@ public static class NameDeclensionEngine
     {
         // Comparison ignores case and surrounding spaces, but only the input's last characters are
         // compared.
-        var dicLwrString = new string(dicStr.Trim().ToLower());
-        var inLwrString = new string(inputStr.Trim().ToLower());
+        var dicLwrString = dicStr.Trim().ToLower();
+        var inLwrString = inputStr.Trim().ToLower();
 
         if (dicLwrString.Length > inLwrString.Length)
         {
