@@ -42,7 +42,7 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DomainLogic
 
         #endregion
 
-        #region FromThesiPopulaiUI
+        #region FromThesiPopulateUI
         public string Thesi { get; set; }
         public EidosThesisEidikonTheseon? EidikiThesi { get; set; }
         public string EidikiThesiDescription { get; set; }
