@@ -16,7 +16,7 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp.DataModel
         public ApografiItemsProgressDto ErgazomenoiProg { get; set; }
 
         /// <summary>
-        /// These finish when all others have finished with /// Progress update.
+        /// Set once all the parts above have finished.
         /// </summary>
         public bool Finished { get; set; }
         /// <summary>
