@@ -83,18 +83,18 @@ namespace FenraRo.AnthropinoDynamiko.OrganogrammaApp
 		public static List<NTree<MonadaMeErgazomenousDto>> FindMonadesInTree(
 			this NTree<MonadaMeErgazomenousDto> monadesTree, int[] monadaId)
 		{
-			List<NTree<MonadaMeErgazomenousDto>> tree = new List<NTree<MonadaMeErgazomenousDto>>();
+			List<NTree<MonadaMeErgazomenousDto>> matches = new List<NTree<MonadaMeErgazomenousDto>>();
 
 			foreach (int id in monadaId)
 			{
 				NTree<MonadaMeErgazomenousDto>? match = FindMonadaInTree(monadesTree, id);
 				if (match != null)
 				{
-					tree.Add(match);
+					matches.Add(match);
 				}
 			}
 
-			return tree;
+			return matches;
 		}
 
 		/// <summary>
